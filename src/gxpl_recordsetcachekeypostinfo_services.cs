@@ -7,6 +7,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
