@@ -22,7 +22,7 @@ namespace GeneXus.Utils
 		protected IGxContext context;
 
 		[NonSerialized]
-		private JObject jsonMembers;
+		private JObject jsonMembers = new JObject();
 
 		public virtual string JsonMap( string value )
 		{
