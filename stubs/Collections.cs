@@ -7,10 +7,12 @@ using GeneXus.Application;
 
 namespace GeneXus.Utils
 {
+	[Serializable]
 	public class GxSimpleCollection<T> : List<T>
 	{
 	}
 
+	[Serializable]
 	public class GXBaseCollection<T> : List<T>
 	{
 		public GXBaseCollection()

@@ -22,7 +22,7 @@ namespace GeneXus.Utils
 		protected IGxContext context;
 
 		[NonSerialized]
-		private JObject jsonMembers = new JObject();
+		private JObject jsonMembers;
 
 		public virtual string JsonMap( string value )
 		{
@@ -49,6 +49,8 @@ namespace GeneXus.Utils
 
 		public void AddObjectProperty(string name, object value, bool includeState)
 		{
+			if (jsonMembers == null)
+				jsonMembers = new JObject();
 			jsonMembers[name] = ToToken(value);
 		}
 

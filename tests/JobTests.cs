@@ -49,6 +49,8 @@ namespace QueryViewer.Services.Tests
 			set.gxTpr_Lastaccessed = new DateTime(987, 3, 5, 4, 6, 7);
 
 			string json = set.ToJSONString();
+			Sdtgxpl_Recordset stored = Wire.ThroughBinary(set);
+			stored.ToJSON();
 			string xml = Wire.ToXml(set);
 			Sdtgxpl_Recordset back = Wire.FromXml<Sdtgxpl_Recordset>(xml);
 
@@ -61,6 +63,7 @@ namespace QueryViewer.Services.Tests
 			Assert.Equal(set.gxTpr_Lastaccessed, back.gxTpr_Lastaccessed);
 			Assert.Equal("{\"ErrDsc\":\"none\",\"AllFieldNames\":[\"Country\",\"Sales\"],\"Rows\":[{}],"
 				+ "\"LastAccessed\":\"0987-03-05T04:06:07\",\"Pivoted\":true}", json);
+			Assert.Equal(json, stored.ToJSONString());
 		}
 
 		[Fact]

@@ -1,11 +1,12 @@
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Xml.Serialization;
 
 namespace QueryViewer.Services.Tests
 {
-	/// <summary>The three wire forms, used as a caller of the library uses them.</summary>
+	/// <summary>The three wire forms, and the binary form that [Serializable] allows, used as a caller of the library uses them.</summary>
 	static class Wire
 	{
 		public static string ToXml<T>(T value)
@@ -30,6 +31,14 @@ namespace QueryViewer.Services.Tests
 		public static T FromRest<T>(string json)
 		{
 			return (T)new DataContractJsonSerializer(typeof(T)).ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(json)));
+		}
+
+		public static T ThroughBinary<T>(T value)
+		{
+			MemoryStream stream = new MemoryStream();
+			new BinaryFormatter().Serialize(stream, value);
+			stream.Position = 0;
+			return (T)new BinaryFormatter().Deserialize(stream);
 		}
 	}
 }
