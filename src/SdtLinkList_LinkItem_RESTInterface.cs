@@ -11,7 +11,6 @@ using GeneXus.WebControls;
 using GeneXus.Encryption;
 using Artech.Security;
 using GeneXus.Data;
-using System.Runtime.Serialization;
 
 namespace QueryViewer.Services
 {
@@ -80,7 +79,5 @@ namespace QueryViewer.Services
             sdt = new SdtLinkList_LinkItem() ;
          }
       }
-
-      #pragma warning restore 1591
    }
 }

@@ -13,7 +13,6 @@ using GeneXus.WebControls;
 using GeneXus.Encryption;
 using Artech.Security;
 using GeneXus.Data;
-using System.Runtime.Serialization;
 
 namespace QueryViewer.Services
 {
@@ -128,7 +127,5 @@ namespace QueryViewer.Services
             sdt = new Sdtgxpl_xmlField() ;
          }
       }
-
-      #pragma warning restore 1591
    }
 }
