@@ -47,7 +47,7 @@ namespace QueryViewer.Services
          {
             mapper = new Hashtable();
          }
-         return (string)mapper[value]; ;
+         return (string)mapper[value];
       }
 
       public override void ToJSON( )
@@ -356,7 +356,7 @@ namespace QueryViewer.Services
          {
             mapper = new Hashtable();
          }
-         return (string)mapper[value]; ;
+         return (string)mapper[value];
       }
 
       public override void ToJSON( )
@@ -565,7 +565,7 @@ namespace QueryViewer.Services
          {
             mapper = new Hashtable();
          }
-         return (string)mapper[value]; ;
+         return (string)mapper[value];
       }
 
       public override void ToJSON( )

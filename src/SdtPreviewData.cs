@@ -104,7 +104,7 @@ namespace QueryViewer.Services
          {
             mapper = new Hashtable();
          }
-         return (string)mapper[value]; ;
+         return (string)mapper[value];
       }
 
       /// <summary>

@@ -60,7 +60,7 @@ namespace QueryViewer.Services
 			{
 				mapper = new Hashtable();
 			}
-			return (String)mapper[value]; ;
+			return (String)mapper[value];
 		}
 
 		public override void ToJSON()
@@ -237,7 +237,7 @@ namespace QueryViewer.Services
 		/// </summary>
 		public bool ShouldSerializegxTpr_Allfieldnames_GxSimpleCollection_Json()
 		{
-			return gxTv_Sdtgxpl_Recordset_Allfieldnames != null && gxTv_Sdtgxpl_Recordset_Allfieldnames.Count > 0; ;
+			return gxTv_Sdtgxpl_Recordset_Allfieldnames != null && gxTv_Sdtgxpl_Recordset_Allfieldnames.Count > 0;
 		}
 
 
@@ -291,7 +291,7 @@ namespace QueryViewer.Services
 		}
 		public bool ShouldSerializegxTpr_Realfieldnames_GxSimpleCollection_Json()
 		{
-			return gxTv_Sdtgxpl_Recordset_Realfieldnames != null && gxTv_Sdtgxpl_Recordset_Realfieldnames.Count > 0; ;
+			return gxTv_Sdtgxpl_Recordset_Realfieldnames != null && gxTv_Sdtgxpl_Recordset_Realfieldnames.Count > 0;
 		}
 
 
@@ -349,7 +349,7 @@ namespace QueryViewer.Services
 		}
 		public bool ShouldSerializegxTpr_Rows_GXBaseCollection_Json()
 		{
-			return gxTv_Sdtgxpl_Recordset_Rows != null && gxTv_Sdtgxpl_Recordset_Rows.Count > 0; ;
+			return gxTv_Sdtgxpl_Recordset_Rows != null && gxTv_Sdtgxpl_Recordset_Rows.Count > 0;
 		}
 
 
@@ -403,7 +403,7 @@ namespace QueryViewer.Services
 		}
 		public bool ShouldSerializegxTpr_Indexes_GXBaseCollection_Json()
 		{
-			return gxTv_Sdtgxpl_Recordset_Indexes != null && gxTv_Sdtgxpl_Recordset_Indexes.Count > 0; ;
+			return gxTv_Sdtgxpl_Recordset_Indexes != null && gxTv_Sdtgxpl_Recordset_Indexes.Count > 0;
 		}
 
 
@@ -624,7 +624,7 @@ namespace QueryViewer.Services
 		}
 		public bool ShouldSerializegxTpr_Fieldsafterpivoting_GXBaseCollection_Json()
 		{
-			return gxTv_Sdtgxpl_Recordset_Fieldsafterpivoting != null && gxTv_Sdtgxpl_Recordset_Fieldsafterpivoting.Count > 0; ;
+			return gxTv_Sdtgxpl_Recordset_Fieldsafterpivoting != null && gxTv_Sdtgxpl_Recordset_Fieldsafterpivoting.Count > 0;
 		}
 
 

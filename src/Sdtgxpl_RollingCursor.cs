@@ -53,7 +53,7 @@ namespace QueryViewer.Services
 			{
 				mapper = new Hashtable();
 			}
-			return (string)mapper[value]; ;
+			return (string)mapper[value];
 		}
 
 		public override void ToJSON()

@@ -56,7 +56,7 @@ namespace QueryViewer.Services
 			{
 				mapper = new Hashtable();
 			}
-			return (string)mapper[value]; ;
+			return (string)mapper[value];
 		}
 
 		public override void ToJSON()
