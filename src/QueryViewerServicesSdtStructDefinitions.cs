@@ -740,7 +740,7 @@ namespace QueryViewer.Services
             // The count is formatted as a whole number in an 8-character field and then
             // left-trimmed, e.g. 42 becomes "42". Values with more than eight digits do not fit
             // that width.
-            return StringUtil.LTrim( StringUtil.Str( (decimal)(sdt.gxTpr_Valuescount), 8, 0)) ;
+            return StringUtil.LTrim( StringUtil.Str( sdt.gxTpr_Valuescount, 8, 0)) ;
          }
 
          set {
@@ -756,7 +756,7 @@ namespace QueryViewer.Services
          get {
             // Formatted the same way as ValuesCount: a whole number, eight positions, leading
             // blanks removed.
-            return StringUtil.LTrim( StringUtil.Str( (decimal)(sdt.gxTpr_Pagescount), 8, 0)) ;
+            return StringUtil.LTrim( StringUtil.Str( sdt.gxTpr_Pagescount, 8, 0)) ;
          }
 
          set {
@@ -770,7 +770,7 @@ namespace QueryViewer.Services
          get {
             // PageNumber goes through the same string conversion, so REST clients get it as a
             // quoted number rather than a JSON number.
-            return StringUtil.LTrim( StringUtil.Str( (decimal)(sdt.gxTpr_Pagenumber), 8, 0)) ;
+            return StringUtil.LTrim( StringUtil.Str( sdt.gxTpr_Pagenumber, 8, 0)) ;
          }
 
          set {

@@ -36,7 +36,7 @@ namespace QueryViewer.Services
 		public Sdtgxpl_Recordset( )
 		{
 			gxTv_Sdtgxpl_Recordset_Errdsc = "";
-			gxTv_Sdtgxpl_Recordset_Lastaccessed = (DateTime)(DateTime.MinValue);
+			gxTv_Sdtgxpl_Recordset_Lastaccessed = DateTime.MinValue;
 		}
 
 		/// <summary>
@@ -111,28 +111,28 @@ namespace QueryViewer.Services
 			// year 987, month 3 and second 7 give "0987-03-..:07". An unset value
 			// (DateTime.MinValue) is still written, as "0001-01-01T00:00:00", unlike the XML form,
 			// which drops it.
-			datetime_STZ = ( gxTpr_Lastaccessed);
+			datetime_STZ = gxTpr_Lastaccessed;
 			sDateCnv = "";
-			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( datetime_STZ)), 10, 0));
+			sNumToPad = StringUtil.Trim( StringUtil.Str( DateTimeUtil.Year( datetime_STZ), 10, 0));
 			// Substring of "0000" takes 4 minus the digit count, so 1 digit gives "000" and 4
 			// digits give "". This assumes the year never has more than four digits.
-			sDateCnv = (String)(sDateCnv)+StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad))+sNumToPad;
-			sDateCnv = (String)(sDateCnv) + "-";
-			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( datetime_STZ)), 10, 0));
+			sDateCnv = sDateCnv+StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad))+sNumToPad;
+			sDateCnv = sDateCnv + "-";
+			sNumToPad = StringUtil.Trim( StringUtil.Str( DateTimeUtil.Month( datetime_STZ), 10, 0));
 			// Same padding with "00" for two-digit parts: 5 becomes "05", and 12 takes no zeros.
-			sDateCnv = (String)(sDateCnv)+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad;
-			sDateCnv = (String)(sDateCnv) + "-";
-			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( datetime_STZ)), 10, 0));
-			sDateCnv = (String)(sDateCnv)+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad;
-			sDateCnv = (String)(sDateCnv) + "T";
-			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Hour( datetime_STZ)), 10, 0));
-			sDateCnv = (String)(sDateCnv)+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad;
-			sDateCnv = (String)(sDateCnv) + ":";
-			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Minute( datetime_STZ)), 10, 0));
-			sDateCnv = (String)(sDateCnv)+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad;
-			sDateCnv = (String)(sDateCnv) + ":";
-			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Second( datetime_STZ)), 10, 0));
-			sDateCnv = (String)(sDateCnv)+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad;
+			sDateCnv = sDateCnv+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad;
+			sDateCnv = sDateCnv + "-";
+			sNumToPad = StringUtil.Trim( StringUtil.Str( DateTimeUtil.Day( datetime_STZ), 10, 0));
+			sDateCnv = sDateCnv+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad;
+			sDateCnv = sDateCnv + "T";
+			sNumToPad = StringUtil.Trim( StringUtil.Str( DateTimeUtil.Hour( datetime_STZ), 10, 0));
+			sDateCnv = sDateCnv+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad;
+			sDateCnv = sDateCnv + ":";
+			sNumToPad = StringUtil.Trim( StringUtil.Str( DateTimeUtil.Minute( datetime_STZ), 10, 0));
+			sDateCnv = sDateCnv+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad;
+			sDateCnv = sDateCnv + ":";
+			sNumToPad = StringUtil.Trim( StringUtil.Str( DateTimeUtil.Second( datetime_STZ), 10, 0));
+			sDateCnv = sDateCnv+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad;
 			AddObjectProperty("LastAccessed", sDateCnv, false);
 
 
@@ -651,10 +651,10 @@ namespace QueryViewer.Services
 			gxTv_Sdtgxpl_Recordset_Indexes_N = true;
 			gxTv_Sdtgxpl_Recordset_Currentlineset_N = true;
 			gxTv_Sdtgxpl_Recordset_Currentcalculations_N = true;
-			gxTv_Sdtgxpl_Recordset_Lastaccessed = (DateTime)(DateTime.MinValue);
+			gxTv_Sdtgxpl_Recordset_Lastaccessed = DateTime.MinValue;
 			gxTv_Sdtgxpl_Recordset_Specialfieldsinfo_N = true;
 			gxTv_Sdtgxpl_Recordset_Fieldsafterpivoting_N = true;
-			datetime_STZ = (DateTime)(DateTime.MinValue);
+			datetime_STZ = DateTime.MinValue;
 			sDateCnv = "";
 			sNumToPad = "";
 			return  ;

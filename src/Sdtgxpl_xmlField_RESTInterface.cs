@@ -45,7 +45,7 @@ namespace QueryViewer.Services
          }
 
          set {
-            sdt.gxTpr_Name = (string)(value);
+            sdt.gxTpr_Name = value;
          }
 
       }
@@ -58,7 +58,7 @@ namespace QueryViewer.Services
          }
 
          set {
-            sdt.gxTpr_Description = (string)(value);
+            sdt.gxTpr_Description = value;
          }
 
       }
@@ -71,7 +71,7 @@ namespace QueryViewer.Services
          }
 
          set {
-            sdt.gxTpr_Type = (string)(value);
+            sdt.gxTpr_Type = value;
          }
 
       }
@@ -84,7 +84,7 @@ namespace QueryViewer.Services
          }
 
          set {
-            sdt.gxTpr_Defvalue = (string)(value);
+            sdt.gxTpr_Defvalue = value;
          }
 
       }
@@ -97,7 +97,7 @@ namespace QueryViewer.Services
          }
 
          set {
-            sdt.gxTpr_Picture = (string)(value);
+            sdt.gxTpr_Picture = value;
          }
 
       }

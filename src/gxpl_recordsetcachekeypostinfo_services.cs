@@ -128,7 +128,7 @@ namespace QueryViewer.Services
 				return StringUtil.RTrim( sdt.gxTpr_Applicationnamespace) ;
 			}
 			set {
-				 sdt.gxTpr_Applicationnamespace = (string)(value);
+				 sdt.gxTpr_Applicationnamespace = value;
 			}
 		}
 		#endregion
