@@ -4,7 +4,7 @@ using Xunit;
 
 namespace QueryViewer.Services.Tests
 {
-	/// <summary>The rules that the jobs rest on.</summary>
+	/// <summary>The rules that the types share.</summary>
 	public class RuleTests
 	{
 		/// <summary>Reads the protected _N flag that the getters and SetNull keep.</summary>

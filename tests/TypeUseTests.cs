@@ -9,8 +9,8 @@ using Xunit;
 
 namespace QueryViewer.Services.Tests
 {
-	/// <summary>One test for each job of the library, through the real types and serializers.</summary>
-	public class JobTests
+	/// <summary>One test for each type as a caller uses it, through the real types and serializers.</summary>
+	public class TypeUseTests
 	{
 		[Fact]
 		public void PreviewData_KeepsEveryValueInXml_AndWritesAll31MembersToJson()
